@@ -1,0 +1,68 @@
+using System;
+namespace PropertiesSample02
+{
+    class Customer
+    {
+        private int id;
+        private string lastName;
+        private string firstName;
+        private DateTime birthdate;
+        private string creditCardNumber;
+        public Customer(int id)
+        {
+            this.id = id;
+
+        }
+        /// <summary>
+        /// Read-only: the ID is fixed by the constructor.
+        /// </summary>
+        public int ID
+        {
+            get { return id; }
+        }
+        public string LastName
+        {
+            get { return lastName; }
+            set { lastName = value; }
+        }
+        public string FirstName
+        {
+            get { return firstName; }
+            set { firstName = value; }
+        }
+        public DateTime Birthdate
+        {
+            get { return birthdate; }
+            set { birthdate = value; }
+        }
+
+        /// <summary>
+        /// The getter returns only the last four characters; the full number stays private and has
+        /// no way out.
+        /// </summary>
+        public string CreditCardNumber
+        {
+            // Throws if the number was never set (null) or is shorter than four characters.
+            get { string tmp = creditCardNumber.Substring(creditCardNumber.Length - 4);
+                return tmp;
+            }
+            set { creditCardNumber = value; }
+        }
+        public int Age
+        {
+            get
+            {
+                int year = DateTime.Now.Year;
+                // Counts calendar years only, so it is one too high before this year's birthday.
+                return year - birthdate.Year;
+            }     
+        }
+
+        public void Print()
+        {
+            Console.WriteLine("ID:{0},Last Name:{1},First Name:{2}", id, lastName, firstName);
+            Console.WriteLine("Birthdate:{0}", birthdate.ToShortDateString());
+            Console.WriteLine("Credit Card : XXXX-{0}", CreditCardNumber);
+        }
+    }
+}
