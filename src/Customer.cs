@@ -53,8 +53,8 @@ namespace PropertiesSample02
             get
             {
                 int year = DateTime.Now.Year;
-                // Counts calendar years only, so it is one too high before this year's birthday.
-                return year - birthdate.Year;
+                int age = year - birthdate.Year;
+                return birthdate.AddYears(age) > DateTime.Today ? age - 1 : age;
             }     
         }
 

@@ -15,5 +15,14 @@ namespace PropertiesSample02.Tests
                 Environment.NewLine, new DateTime(1981, 3, 23).ToShortDateString()), output.ToString());
         }
 
+        [Fact]
+        public void AgeCountsAYearOnlyOnceThisYearsBirthdayHasCome()
+        {
+            Customer c = new Customer(1);
+            c.Birthdate = DateTime.Today.AddYears(-45);
+            Assert.Equal(45, c.Age);
+            c.Birthdate = c.Birthdate.AddDays(1);
+            Assert.Equal(44, c.Age);
+        }
     }
 }
