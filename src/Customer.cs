@@ -52,9 +52,9 @@ namespace PropertiesSample02
         {
             get
             {
-                int year = DateTime.Now.Year;
-                int age = year - birthdate.Year;
-                return birthdate.AddYears(age) > DateTime.Today ? age - 1 : age;
+                DateTime today = DateTime.Today;
+                int age = today.Year - birthdate.Year;
+                return birthdate.AddYears(age) > today ? age - 1 : age;
             }     
         }
 
