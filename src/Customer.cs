@@ -43,9 +43,7 @@ namespace PropertiesSample02
         public string CreditCardNumber
         {
             // Throws if the number was never set (null) or is shorter than four characters.
-            get { string tmp = creditCardNumber.Substring(creditCardNumber.Length - 4);
-                return tmp;
-            }
+            get { return creditCardNumber.Substring(creditCardNumber.Length - 4); }
             set { creditCardNumber = value; }
         }
         public int Age
